@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ImaginationOverflow.UniversalDeepLinking;
 using UnityEngine;
 
-public class Main :MonoBehaviour
+public partial class Main :MonoBehaviour
 {
     [SerializeField] private List<NamedObject> _namedObjects;
     private void Start()
